@@ -1,0 +1,9 @@
+using DBUtility;
+
+
+namespace Model
+{
+    public class ClsCrm_SellChanceChangeBillSub : ClsXt_BaseBillSub
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using DBUtility;
+using System.Data.SqlClient;
+namespace Model
+{
+    public class ClsGy_CareFor_Model : ClsGy_Base_Model
+    {}
+}

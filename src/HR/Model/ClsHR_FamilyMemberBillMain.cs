@@ -1,0 +1,11 @@
+using DBUtility;
+namespace Model
+{
+    public class ClsHR_FamilyMemberBillMain : ClsXt_BaseBillMain
+    {
+        #region 成员
+        public string HDateForWeb;
+        public long HEmpID;
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+using DBUtility;
+
+
+namespace Model
+{
+    public class ClsOA_ManagerEmailSub : ClsXt_BaseBillSub
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace Model
+{
+    public class ClsSc_WorkBillMonthSortBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+        public long HInterID;
+        public long HEntryID;
+        public bool HLocked;
+        public DateTime HMasterDate;
+        public DateTime HDate;
+        public double HQty;
+        public double HTimes;
+        public double HUseTimes;
+        public long HStatusTag;
+        public long HiForeColor;
+        public long HiBackColor;
+        public string HRemark;
+        public string HCloseMan;
+        public bool HCloseType;
+        public long HRelationInterID;
+        public DateTime HBTimes;
+        public DateTime HETimes;
+        public ClsSc_WorkBillMonthSortBillSub()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsCrm_CusServiceBillSub : ClsXt_BaseBillSub
+    {
+    }
+}

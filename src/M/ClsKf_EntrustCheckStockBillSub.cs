@@ -1,0 +1,35 @@
+using System;
+
+namespace Model
+{
+    public class ClsKf_EntrustCheckStockBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+        #region 已定义的字段
+
+        public DateTime HEntryCloseDate;
+        public string HRemark;
+        public long HMaterID;
+        public long HPropertyID;
+        public long HSecUnitID;
+        public float HSecUnitRate;
+        public long HUnitID;
+        public double HQtyMust;
+        public double HQtyRel;
+        public double HQty;
+        public double HPrice;
+        public double HMoney;
+        public long HWHID;
+        public long HSCWHID;
+        public long HSPID;
+        public long HSCSPID;
+        public long HSPGroupID;
+        public string HBatchNo;
+        public long HPOOrderInterID;
+        public long HPOOrderEntryID;
+        public string HPOOrderBillNo;
+        public long HSeOrderInterID;
+        public long HSeOrderEntryID;
+        public string HSeOrderBillNo;
+        #endregion
+    }
+}

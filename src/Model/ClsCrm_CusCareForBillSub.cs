@@ -1,0 +1,6 @@
+namespace Model
+{
+    public class ClsCrm_CusCareForBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Model
+{
+    public class ClsCrm_LinkManBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+    }
+}

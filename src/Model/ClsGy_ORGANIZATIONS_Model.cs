@@ -1,0 +1,10 @@
+namespace Model
+{
+    using DBUtility;
+    using System.Runtime.CompilerServices;
+
+    public class ClsGy_ORGANIZATIONS_Model : ClsGy_Base_Model
+    {
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace Model
+{
+    public class ClsGy_SelfEntryValue : DBUtility.ClsGy_SelfEntryValue
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsHR_EmpEngageRequestBillSub : ClsXt_BaseBillSub 
+    {
+    }
+}

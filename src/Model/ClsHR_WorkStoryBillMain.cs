@@ -1,0 +1,8 @@
+namespace Model
+{
+    public class ClsHR_WorkStoryBillMain : DBUtility.ClsXt_BaseBillMain
+    {
+        public string HDateForWeb;
+        public long HEmpID;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Model
+{
+    using DBUtility;
+    using System.Runtime.CompilerServices;
+
+    public class ClsK3_DrawingDire_Model : ClsGy_Base_Model
+    {
+        public string HBarCode;
+    }
+
+}

@@ -1,0 +1,11 @@
+using DBUtility;
+
+
+namespace Model
+{
+    public class ClsK3_MaterGroup_Model : ClsGy_Base_Model
+    {
+        public string   HhgNumber;//hgNumber---组号
+        public string HBarCode; 
+    }
+}

@@ -1,0 +1,9 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsK3_icmo_Model : ClsGy_Base_Model
+    {
+
+    }
+}

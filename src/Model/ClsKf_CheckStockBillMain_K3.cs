@@ -1,0 +1,44 @@
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// 虚仓盘点单:ClsKf_CheckStockBillMain_K3
+	/// </summary>
+	public class ClsKf_CheckStockBillMain_K3
+	{
+		public long HInterID;
+		public string HBillNo;
+		public DateTime HDate;
+		public long HYear;
+		public long HPeriod;
+		public long HSManagerID;
+		public long HFManagerID;
+		public long HManagerID;
+		public long HSupplyID;
+		public long HWHID;
+		public long HSPID;
+		public long HSCWHID;
+		public long HSCSPID;
+		public long HDeptID;
+		public long HEmpID;
+		public string HExplanation;
+		public bool HRedBlueFlag;
+		public string HBillType;
+		public string HRemark;
+		public string HMaker;
+		public long HBillerID;
+		public string HMakeDate;
+		public string HUpDater;
+		public string HUpDateDate;
+		public string HChecker;
+		public string HCheckDate;
+		public string HCloseMan;
+		public string HCloseDate;
+		public string HDeleteMan;
+		public string HDeleteDate;
+		public ClsKf_CheckStockBillMain_K3()
+		{}
+	
+	}
+}

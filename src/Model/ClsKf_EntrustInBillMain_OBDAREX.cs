@@ -1,0 +1,46 @@
+namespace Model
+{
+    using DBUtility;
+    using System;
+    using System.Runtime.CompilerServices;
+
+    public class ClsKf_EntrustInBillMain_OBDAREX : ClsXt_BaseBillMain
+    {
+        public string HAddress;
+        public string HBillNo;
+        public string HBillType;
+        public long FBillerID;
+        public string HChecker;
+        public string HChecker2;
+        public long HCheckFlow;
+        public string HCheckDate;
+        public string HCheckDate2;
+        public string HCloseDate;
+        public string HCloseMan;
+        public string HDeleteDate;
+        public string HDeleteMan;
+        public long HDeptID;
+        public System.DateTime HDate;
+        public string HExplanation;
+        public long HInterID;
+        public string HInnerBillNo;
+        public long HKeeperID;
+        public string HMakeDate;
+        public string HMaker;
+        public long HManagerID;
+        public bool HRedBlueFlag;
+        public string HRemark;
+        public long HORGANIZATIONSID;
+        public string HORGANIZATIONSNO;
+        public long HPeriod;
+        public long HSecManagerID;
+        public string HSourceTranType;
+        public long HSupID;
+        public long HEmpID;
+        public string HUpDateDate;
+        public string HUpDater;
+        public long HWHID;
+        public long HYear;
+    }
+
+}

@@ -1,0 +1,32 @@
+using System;
+
+namespace Model
+{
+    public class ClsKf_EntrustProcInBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+        public DateTime HEntryCloseDate;
+        public string HRemark;
+        public long HMaterID;
+        public long HPropertyID;
+        public long HSecUnitID;
+        public float HSecUnitRate;
+        public long HUnitID;
+        public long HProcID;
+        public double HQtyMust;
+        public double HQty;
+        public double HPrice;
+        public double HMoney;
+        public long HWHID;
+        public long HSCWHID;
+        public long HSPID;
+        public long HSCSPID;
+        public long HSPGroupID;
+        public string HBatchNo;
+        public long HPOOrderInterID;
+        public long HPOOrderEntryID;
+        public string HPOOrderBillNo;
+        public long HSeOrderInterID;
+        public long HSeOrderEntryID;
+        public string HSeOrderBillNo;
+    }
+}

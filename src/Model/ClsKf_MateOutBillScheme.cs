@@ -1,0 +1,29 @@
+namespace Model
+{
+    using DBUtility;
+    using System;
+    using System.Runtime.CompilerServices;
+
+    public class ClsKf_MateOutBillScheme : ClsXt_BaseBillSub
+    {
+        public string HAddr;
+        public string HBarCode;
+        public string HBillType;
+        public long HEntryID;
+        public long HGroupID;
+        public long HInterID;
+        public long HItemID;
+        public string HMaker;
+        public long HMaterID;
+        public System.DateTime HMakeDate;
+        public long HProcID;
+        public double HQty;
+        public string HSourceBillNo;
+        public string HSourceBillType;
+        public long HSourceEntryID;
+        public long HSourceInterID;
+        public long HSourceItemID;
+        public long HWhID;
+    }
+
+}

@@ -1,0 +1,33 @@
+using System;
+using DBUtility;
+
+namespace Model
+{
+	/// <summary>
+	/// 新移仓单移出子表:ClsKf_MoveStockStepOutBillScheme
+	/// </summary>
+	public class ClsKf_MoveStockStepOutBillScheme :ClsXt_BaseBillSub
+	{
+		public long HInterID;
+		public long HEntryID;
+		public long HItemID;
+		public string HBillType;
+		public long HMaterID;
+		public long HProcID;
+		public long HWhID;
+		public long HSCWhID;
+		public long HGroupID;
+		public double HQty;
+		public string HBarCode;
+		public string HAddr;
+		public string HMaker;
+		public DateTime HMakeDate;
+		public long HSourceInterID;
+		public long HSourceEntryID;
+		public string HSourceBillType;
+		public string HSourceBillNo;
+        public long HSourceItemID;
+		public ClsKf_MoveStockStepOutBillScheme()
+		{}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Model
+{
+    public class ClsMI_WorkToolBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+        public string HWorkToolNumber;
+        public string HWorkToolName;
+        public string HWorkToolModel;
+        public string HVNum;
+        public long HProcID;
+        public long HProcID_S;
+        public long HEquipmentID;
+        public long HBom;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Model
+{
+    public class ClsOA_ComFileBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+        public long HReceiveMan;
+        public bool HReadFlag;
+    }
+}

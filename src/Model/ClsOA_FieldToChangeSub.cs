@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class ClsOA_FieldToChangeSub : DBUtility.ClsXt_BaseBillSub
+    {
+    }
+   
+}

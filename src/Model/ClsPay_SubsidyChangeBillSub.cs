@@ -1,0 +1,6 @@
+namespace Model
+{
+   public  class ClsPay_SubsidyChangeBillSub:DBUtility.ClsXt_BaseBillSub
+    {
+    }
+}

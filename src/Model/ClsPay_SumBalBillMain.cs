@@ -1,0 +1,13 @@
+namespace Model
+{
+  public  class ClsPay_SumBalBillMain:DBUtility.ClsXt_BaseBillMain
+    {
+        public long HGroupID;
+        public long HDeptID;
+        public long HEmpID;
+        public long HPayType;
+        public string HExplanation;
+        public string HInnerBillNo;
+        public bool HSaveFlag;
+    }
+}

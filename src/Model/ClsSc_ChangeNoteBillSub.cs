@@ -1,0 +1,6 @@
+using DBUtility;
+namespace Model{
+    public class ClsSc_ChangeNoteBillSub : ClsXt_BaseBillSub
+{
+}
+}

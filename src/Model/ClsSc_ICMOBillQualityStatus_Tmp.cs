@@ -1,0 +1,29 @@
+using System;
+using DBUtility;
+
+namespace Model
+{
+    public class ClsSc_ICMOBillQualityStatus_Tmp
+    {
+        public long HInterID;
+        public long HReportEntryID;
+        public long HEntryID;
+        public string HBillType;
+        public string HSplitNO;
+        public long HSourceID;
+        public long HReportType;
+        public long HBadReasonID;
+        public long HWasterReasonID;
+        public string HBarCode;
+        public string HAddr;
+        public string HMaker;
+        public DateTime HMakeDate;
+        public long HSourceInterID;
+        public long HSourceEntryID;
+        public string HSourceBillNo;
+        public string HSourceBillType;
+        public long HRelationInterID;
+        public long HRelationEntryID;
+        public string HRelationBillNo;
+    }
+}

@@ -1,0 +1,6 @@
+using DBUtility;
+namespace Model{
+    public class ClsSc_MESEndWorkBillSub : ClsXt_BaseBillSub
+{
+}
+}

@@ -1,0 +1,12 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsSc_MouldMaintainRuleBillSub : ClsXt_BaseBillSub
+    {
+        public long HMaterID;
+        public long HUnitID;
+        public double HQty;
+        public double HQtyMust;
+    }
+}

@@ -1,0 +1,6 @@
+using DBUtility;
+namespace Model{
+    public class ClsSc_MouldPOContractBillSub:ClsXt_BaseBillSub
+{ 
+}
+}

@@ -1,0 +1,18 @@
+namespace Model
+{
+   public class ClsSc_MouldProdMoveBillMain:DBUtility.ClsXt_BaseBillMain
+    {
+      public long HSupID;
+      public long HWHID;
+      public long HSCWHID;
+      public long HEmpID;
+      public long HManagerID;
+      public long HSecManagerID;
+      public long HKeeperID;
+      public long HDeptID;
+      public string HExplanation;
+      public string HInnerBillNo;
+      public string HRemark;
+      public bool HRedBlueFlag;
+    }
+}

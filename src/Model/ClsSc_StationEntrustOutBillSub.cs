@@ -1,0 +1,9 @@
+namespace Model
+{
+    using DBUtility;
+
+    public class ClsSc_StationEntrustOutBillSub : ClsXt_BaseBillSub
+    {
+    }
+
+}

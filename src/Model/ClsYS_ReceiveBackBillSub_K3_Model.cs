@@ -1,0 +1,34 @@
+using DBUtility;
+
+namespace Model
+{
+	/// <summary>
+	/// 应收退款单子项:ClsYS_ReceiveBackBillSub_K3
+	/// </summary>
+	public class ClsYS_ReceiveBackBillSub_K3:ClsXt_BaseBillSub
+	{
+		public string HContractNo;
+		public long HMaterID;
+		public long HPropertyID;
+		public long HUnitID;
+		public double HQuantity;
+		public double HTaxPrice;
+		public long HAccountID;
+		public long HReceiveCyID;
+		public string HReceiveCyName;
+		public double HReceiveExchangeRate;
+		public double HReceiveAmount;
+		public double HReceiveAmountFor;
+		public long HSettleCyID;
+		public string HSettleCyName;
+		public double HSettleExchangeRate;
+		public double HSettleQuantity;
+		public double HSettleAmount;
+		public double HSettleAmountFor;
+		public double HDiscount;
+		public double HDiscountFor;
+		public ClsYS_ReceiveBackBillSub_K3()
+		{}
+	
+	}
+}

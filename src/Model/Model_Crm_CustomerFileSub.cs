@@ -1,0 +1,6 @@
+namespace Model
+{
+    public class ClsCrm_CustomerFileSub : DBUtility.ClsXt_BaseBillSub
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class ClsOA_EmpMessageBillModSub : DBUtility.ClsXt_BaseBillSub
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace Model
+{
+    public class ClsOF_GoodsPassBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+    }
+}

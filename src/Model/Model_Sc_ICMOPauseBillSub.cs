@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class ClsSc_ICMOPauseBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+        public string HRemark;
+    }
+}

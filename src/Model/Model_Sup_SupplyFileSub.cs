@@ -1,0 +1,6 @@
+namespace Model
+{
+    public class ClsSup_SupplyFileSub : DBUtility.ClsXt_BaseBillSub
+    {
+    }
+}

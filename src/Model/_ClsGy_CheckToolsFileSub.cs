@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class ClsGy_CheckToolsFileSub : DBUtility.ClsXt_BaseBillSub
+    {
+      
+    }
+}

@@ -1,0 +1,10 @@
+namespace Model
+{
+    public class ClsK3_SpheroidizingNumber_Model : DBUtility.ClsGy_Base_Model
+    {
+        /// <summary>
+        /// 条码
+        /// </summary>
+        public string HBarCode;
+    }
+}

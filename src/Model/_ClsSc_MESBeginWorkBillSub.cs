@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class ClsSc_MESBeginWorkBillSub: DBUtility.ClsXt_BaseBillSub
+    {
+
+    }
+}

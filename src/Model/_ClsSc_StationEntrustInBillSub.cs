@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class ClsSc_StationEntrustInBillSub : DBUtility.ClsXt_BaseBillSub
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+using DBUtility;
+namespace Model
+{
+    public class ClsCrm_ProdQualityBookBillSub:ClsXt_BaseBillSub
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using DBUtility;
+namespace Model
+{
+    public class ClsGy_StockInStyle_Model:ClsGy_Base_Model
+    {
+        // no custom properties defined
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using DBUtility;
+
+namespace Model
+{
+    /// <summary>
+    /// 委外材料出库方案
+    /// </summary>
+    public class ClsKf_EntrustOutBillScheme_K3 : ClsXt_BaseBillSub
+    {
+        public long HInterID;
+        public long HEntryID;
+        public long HItemID;
+        public string HBillType;
+        public long HMaterID;
+        public long HProcID;
+        public long HWhID;
+        public long HGroupID;
+        public double HQty;
+
+        public string HBarCode;
+        public string HAddr;
+        public string HMaker;
+        public DateTime HMakeDate;
+        public long HSourceInterID;
+        public long HSourceEntryID;
+        public string HSourceBillType;
+        public string HSourceBillNo;
+        public long HSourceItemID;
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using DBUtility;
+namespace Model
+{
+    public class ClsSc_MouldCostReckonBillSub_Pay:ClsXt_BaseBillSub
+    {
+        public Int64 HMaterID;// HMaterID int
+        public Int64 HUnitID;// HUnitID int
+        public double HQty;// HQty decimal
+        public double HPrice;// HPrice decimal
+        public double HMoney;// HMoney decimal
+        public Int64 HProcID;// HProcID int
+    }
+}

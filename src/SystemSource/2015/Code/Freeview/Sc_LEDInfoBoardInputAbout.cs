@@ -1,0 +1,9 @@
+using DBUtility;
+
+namespace Model
+{
+    class ClsSc_LEDInfoBoard
+    {
+        
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using DBUtility;
+
+namespace Model
+{
+    public class ClsCg_SupStatusChangeBillSub : ClsXt_BaseBillSub
+    {
+        public String HRemark;//备注
+    }
+
+}

@@ -1,0 +1,9 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsGy_ItemTax_Model: ClsGy_Base_Model
+    { 
+        
+    }
+}

@@ -1,0 +1,9 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsGy_OutMaterial_Model: ClsGy_Base_Model
+    { 
+        
+    }
+}

@@ -1,0 +1,8 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsOF_WorkInjuryBillSub : ClsXt_BaseBillSub
+    {
+    }
+}

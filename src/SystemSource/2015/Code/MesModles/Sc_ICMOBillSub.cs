@@ -1,0 +1,10 @@
+using System;
+using DBUtility;
+
+namespace Model
+{
+    public class ClsSc_ICMOBillSub : ClsXt_BaseBillSub
+    {
+        public String HRemark;//备注
+    }
+}

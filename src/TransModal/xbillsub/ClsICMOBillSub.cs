@@ -1,0 +1,9 @@
+using DBUtility;
+
+namespace Model
+{
+    public class ClsCrm_CounterWorkerBillSub : ClsXt_BaseBillSub
+    {
+        
+    }
+}
