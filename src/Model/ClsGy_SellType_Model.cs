@@ -3,6 +3,5 @@ namespace Model
 {
     public class ClsGy_SellType_Model:ClsGy_Base_Model
     {
-        // no custom properties defined
     }
 }
